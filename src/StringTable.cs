@@ -13,4 +13,10 @@ internal static partial class StringTable
 	/// presizes the table.
 	/// </summary>
 	private static readonly Dictionary<int, string> cache = new Dictionary<int, string>(118);
+
+	internal static string DecodeString(int id)
+	{
+		// The hidden strings are not decoded, by the project's rule: the id stands as the text.
+		return id.ToString();
+	}
 }
