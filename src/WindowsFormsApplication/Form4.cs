@@ -9,7 +9,7 @@ namespace WindowsFormsApplication
 		private System.ComponentModel.IContainer components_;
 		private System.Windows.Forms.Label label1_;
 		private System.Windows.Forms.Timer timer1_;
-		private bool disposed_;
+		private bool fadingIn_;
 
 		public Form4()
 		{
@@ -77,9 +77,8 @@ namespace WindowsFormsApplication
 			base.OnLoad(e);
 			if (!base.DesignMode)
 			{
-				// This flag marks the fade-in phase for Timer1_Tick, not disposal; setting it to
-				// true makes each tick raise opacity from zero.
-				this.disposed_ = true;
+				// Setting the flag makes each tick raise opacity from zero.
+				this.fadingIn_ = true;
 				this.Opacity = 0.0;
 				this.timer1_.Enabled = true;
 			}
@@ -96,7 +95,7 @@ namespace WindowsFormsApplication
 			// Close again once opacity is at or below 0.4, and that call then passes this check.
 			if (this.Opacity > 0.4)
 			{
-				this.disposed_ = false;
+				this.fadingIn_ = false;
 				this.timer1_.Enabled = true;
 				e.Cancel = true;
 			}
@@ -104,11 +103,11 @@ namespace WindowsFormsApplication
 
 		private void Timer1_Tick(object sender, EventArgs e)
 		{
-			if (!this.disposed_)
+			if (!this.fadingIn_)
 			{
 				// Each tick changes opacity by Interval/1000; with a 100 ms interval that is 0.1
 				// per tick.
-				this.Opacity -= (double)this.timer1_.Interval / 1000.0;
+				this.Opacity -= this.timer1_.Interval / 1000.0;
 				if (this.Opacity > 0.4)
 				{
 					this.timer1_.Enabled = true;
@@ -120,11 +119,11 @@ namespace WindowsFormsApplication
 			}
 			else
 			{
-				this.Opacity += (double)this.timer1_.Interval / 1000.0;
+				this.Opacity += this.timer1_.Interval / 1000.0;
 				// Fade-in stops once opacity reaches 0.78, and clearing the flag switches later
 				// ticks to fading out.
 				this.timer1_.Enabled = (this.Opacity < 0.78);
-				this.disposed_ = (this.Opacity < 0.78);
+				this.fadingIn_ = (this.Opacity < 0.78);
 			}
 		}
 	}
