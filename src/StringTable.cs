@@ -16,7 +16,7 @@ internal static partial class StringTable
 
 	internal static string DecodeString(int id)
 	{
-		// The hidden strings are not decoded, by the project's rule: the id stands as the text.
+		// The hidden strings are not decoded: the id stands as the text.
 		return id.ToString();
 	}
 }
